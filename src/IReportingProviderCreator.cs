@@ -1,0 +1,6 @@
+namespace Brimerel.MIP.Reader.Reporting
+{
+    public interface IReportingProviderCreator
+    {
+    }
+}

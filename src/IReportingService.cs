@@ -1,0 +1,6 @@
+namespace Brimerel.MIP.Reader.Domain
+{
+    public interface IReportingService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Brimerel.MIP.Reader.Reporting
+{
+    public class ReportingProviderCreator : IReportingProviderCreator
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Brimerel.MIP.Reader.Reporting
+{
+    public class ReportingService : Platform.Domain.IReportingService, Domain.IReportingService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Brimerel.MIP.Reader.ApplicationServices
+{
+    public class SessionService : ISessionService
+    {
+    }
+}

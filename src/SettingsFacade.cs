@@ -1,0 +1,6 @@
+namespace Brimerel.MIP.Reader.Facade
+{
+    public class SettingsFacade : ISettingsFacade
+    {
+    }
+}
